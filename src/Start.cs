@@ -15,6 +15,12 @@ namespace QuaviNor
 
         string sPurchaseLink = "http://www.regsoft.net/purchase.php3?productid=YOUR_PRODUCT_ID";
 
+        [STAThread]
+        static void Main(string[] Args)
+        {
+            new Start(Args);
+        }
+
         public Start(string[] Args)
         {
             profile = new YProfile();

@@ -1,0 +1,10 @@
+namespace QuaviNor
+{
+    class YAPI
+    {
+        public static string GetShortVersion(string sVersion)
+        {
+            return new System.Version(sVersion).ToString(2);
+        }
+    }
+}

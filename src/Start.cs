@@ -39,7 +39,7 @@ namespace QuaviNor
             if (!profile.GetBoolGlobal("bLicense"))
             {
                 FormStart f = new FormStart(profile);
-                f.Icon = ((Icon)(new System.ComponentModel.ComponentResourceManager(typeof(FormConverter)).GetObject("$this.Icon")));
+                f.Icon = (Icon)new ComponentResourceManager(typeof(FormConverter)).GetObject("$this.Icon");
                 f.Text = Application.ProductName;
                 f.message = string.Format("Thank you for trying {0}.\r\n\r\nProcessing length is limited during the trial. You need to buy a license key to convert it to a full version.", Application.ProductName);
 
